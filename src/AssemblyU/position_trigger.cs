@@ -4,6 +4,8 @@ using System;
 [Serializable]
 public partial class position_trigger : UnityEngine.MonoBehaviour
 {
+   public UnityEngine.GameObject Head;
+   
    public position_trigger ()
    {
       return;

@@ -4,6 +4,8 @@ using System;
 [Serializable]
 public partial class rotation : UnityEngine.MonoBehaviour
 {
+   private UnityEngine.Transform tr;
+   
    public rotation ()
    {
 	  return;

@@ -1,4 +1,3 @@
-// Does the engine's part: the spinner's object is the follower's Head.
 public static class Example
 {
    public static void Main ()

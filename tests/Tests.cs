@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 public class Tests
@@ -6,12 +7,14 @@ public class Tests
    public void FollowerTakesHeadPositionAndRotationYZ ()
    {
       position_trigger follower = new position_trigger ();
-      follower.Head = new UnityEngine.GameObject ();
-      follower.Head.transform.position = new UnityEngine.Vector3 (1, 2, 3);
-      follower.Head.transform.rotation = new UnityEngine.Quaternion (0.1f, 0.2f, 0.3f, 0.4f);
+      follower.Head = new GameObject ();
+      follower.Head.transform.position = new Vector3 (1, 2, 3);
+      follower.Head.transform.eulerAngles = new Vector3 (30, 90, 90);
       follower.Update ();
-      Assert.Equal (new UnityEngine.Vector3 (1, 2, 3), follower.transform.position);
-      Assert.Equal (new UnityEngine.Quaternion (0, 0.2f, 0.3f, 1), follower.transform.rotation);
+      Assert.Equal (new Vector3 (1, 2, 3), follower.transform.position);
+      // 90 about z, then 90 about y
+      Quaternion r = follower.transform.rotation;
+      Assert.All (new[] { r.x, r.y, r.z, r.w }, c => Assert.Equal (0.5, c, 4));
    }
 
    [Fact]
@@ -19,11 +22,9 @@ public class Tests
    {
       rotation spinner = new rotation ();
       spinner.Start ();
-      UnityEngine.Time.deltaTime = 0.25f;
+      Time.deltaTime = 0.25f;
       spinner.Update ();
       spinner.Update ();
-      // -45 degrees about z
-      Assert.Equal (-0.3827, spinner.transform.rotation.z, 4);
-      Assert.Equal (0.9239, spinner.transform.rotation.w, 4);
+      Assert.Equal (-45, spinner.transform.eulerAngles.z, 3);
    }
 }

@@ -18,10 +18,10 @@ public partial class position_trigger : UnityEngine.MonoBehaviour
    
    public virtual  void Update ()
    {
-      float m_Yaw = Head.transform.rotation.y;
-      UnityEngine.Quaternion m_targetRot = this.gameObject.transform.rotation;
+      float m_Yaw = Head.transform.eulerAngles.y;
+      UnityEngine.Vector3 m_targetRot = this.gameObject.transform.eulerAngles;
       float m_Pitch;
-      UnityEngine.Quaternion m_targetRot1;
+      UnityEngine.Vector3 m_targetRot1;
       float m_Yaw1;
       UnityEngine.Vector3 m_targetPos;
       float m_Yaw2;
@@ -29,11 +29,11 @@ public partial class position_trigger : UnityEngine.MonoBehaviour
       float m_Pitch1;
       UnityEngine.Vector3 m_targetPos2;
       m_targetRot.y = m_Yaw;
-      this.gameObject.transform.rotation = m_targetRot;
-      m_Pitch = Head.transform.rotation.z;
-      m_targetRot1 = this.gameObject.transform.rotation;
+      this.gameObject.transform.eulerAngles = m_targetRot;
+      m_Pitch = Head.transform.eulerAngles.z;
+      m_targetRot1 = this.gameObject.transform.eulerAngles;
       m_targetRot1.z = m_Pitch;
-      this.gameObject.transform.rotation = m_targetRot1;
+      this.gameObject.transform.eulerAngles = m_targetRot1;
       m_Yaw1 = Head.transform.position.x;
       m_targetPos = this.gameObject.transform.position;
       m_targetPos.x = m_Yaw1;
